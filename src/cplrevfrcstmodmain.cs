@@ -5,13 +5,9 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Web;
 using System.Web.Security;
-using Ramco.VW.RT.Controls.TableControl;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.State.VWFilter;
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Log;
-using Ramco.VW.RT.UMS;
 using Plf.Ramco.WebCallout.Interface;
 
 namespace cplrevfrcst_
