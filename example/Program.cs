@@ -120,7 +120,8 @@ namespace cplrevfrcst_.Example
         private static void ScreenData(IIlboCallOut callout, IILBO ilbo, string tab)
         {
             var document = new XmlDocument();
-            document.LoadXml("<screen tab=\"" + tab + "\"><control id=\"fcrext\">1</control></screen>");
+            document.LoadXml("<screen><control id=\"fcrext\">1</control></screen>");
+            document.DocumentElement.SetAttribute("tab", tab);
             XmlNode node = document.DocumentElement;
             string task = "submit";
             callout.UpdateScreenData_Start(ref tab, ref node, ref items);
