@@ -27,7 +27,6 @@ namespace cplrevfrcst_
         {
             try
             {
-                IControl ictrl = null;
                 switch (sControlID)
                 {
                     case "fcrext":
@@ -77,7 +76,7 @@ namespace cplrevfrcst_
                     case "fcrfunction":
                         break;
                 }
-                return ictrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -98,8 +97,7 @@ namespace cplrevfrcst_
         {
             try
             {
-                string sDataItemValue = string.Empty;
-                return sDataItemValue;
+                return string.Empty;
 
             }
             catch (Exception ex)
@@ -155,13 +153,12 @@ namespace cplrevfrcst_
         {
             try
             {
-                IGlobalVariable oGlobalVariable = null;
                 switch (sVariable)
                 {
                     case "STATE":
                         break;
                 }
-                return oGlobalVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -318,9 +315,7 @@ namespace cplrevfrcst_
         {
             try
             {
-                string sTargetURL = "";
-
-                return sTargetURL;
+                return "";
             }
 
             catch (Exception ex)
@@ -604,7 +599,6 @@ namespace cplrevfrcst_
         {
             try
             {
-                IControl ictrl = null;
                 switch (sControlID)
                 {
                     case "fcrext":
@@ -654,7 +648,7 @@ namespace cplrevfrcst_
                     case "fcrfunction":
                         break;
                 }
-                return ictrl;
+                return null;
             }
             catch (Exception ex) { FillMessageObject("cplrevfrcstent : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message); throw new Exception(ex.Message, ex); }
         }
@@ -662,7 +656,6 @@ namespace cplrevfrcst_
         {
             try
             {
-                IControl ictrl = null;
                 switch (sControlID)
                 {
                     case "fcrext":
@@ -712,7 +705,7 @@ namespace cplrevfrcst_
                     case "fcrfunction":
                         break;
                 }
-                return ictrl;
+                return null;
             }
             catch (Exception ex) { FillMessageObject("cplrevfrcstent : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message); throw new Exception(ex.Message, ex); }
         }
@@ -720,7 +713,6 @@ namespace cplrevfrcst_
         {
             try
             {
-                IControl ictrl = null;
                 switch (sControlID)
                 {
                     case "fcrext":
@@ -770,7 +762,7 @@ namespace cplrevfrcst_
                     case "fcrfunction":
                         break;
                 }
-                return ictrl;
+                return null;
             }
             catch (Exception ex) { FillMessageObject("cplrevfrcstent : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message); throw new Exception(ex.Message, ex); }
         }
@@ -778,7 +770,6 @@ namespace cplrevfrcst_
         {
             try
             {
-                IControl ictrl = null;
                 switch (sControlID)
                 {
                     case "fcrext":
@@ -828,7 +819,7 @@ namespace cplrevfrcst_
                     case "fcrfunction":
                         break;
                 }
-                return ictrl;
+                return null;
             }
             catch (Exception ex) { FillMessageObject("cplrevfrcstent : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message); throw new Exception(ex.Message, ex); }
         }
@@ -836,7 +827,6 @@ namespace cplrevfrcst_
         {
             try
             {
-                IControl ictrl = null;
                 switch (sControlID)
                 {
                     case "fcrext":
@@ -886,7 +876,7 @@ namespace cplrevfrcst_
                     case "fcrfunction":
                         break;
                 }
-                return ictrl;
+                return null;
             }
             catch (Exception ex) { FillMessageObject("cplrevfrcstent : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message); throw new Exception(ex.Message, ex); }
         }
@@ -894,7 +884,6 @@ namespace cplrevfrcst_
         {
             try
             {
-                IControl ictrl = null;
                 switch (sControlID)
                 {
                     case "fcrext":
@@ -944,7 +933,7 @@ namespace cplrevfrcst_
                     case "fcrfunction":
                         break;
                 }
-                return ictrl;
+                return null;
             }
             catch (Exception ex) { FillMessageObject("cplrevfrcstent : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message); throw new Exception(ex.Message, ex); }
         }
@@ -956,8 +945,7 @@ namespace cplrevfrcst_
         {
             try
             {
-                string sDataItemValue = string.Empty;
-                return sDataItemValue;
+                return string.Empty;
             }
             catch (Exception ex) { FillMessageObject("cplrevfrcstent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message); throw new Exception(ex.Message, ex); }
         }
@@ -965,8 +953,7 @@ namespace cplrevfrcst_
         {
             try
             {
-                string sDataItemValue = string.Empty;
-                return sDataItemValue;
+                return string.Empty;
             }
             catch (Exception ex) { FillMessageObject("cplrevfrcstent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message); throw new Exception(ex.Message, ex); }
         }
@@ -974,8 +961,7 @@ namespace cplrevfrcst_
         {
             try
             {
-                string sDataItemValue = string.Empty;
-                return sDataItemValue;
+                return string.Empty;
             }
             catch (Exception ex) { FillMessageObject("cplrevfrcstent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message); throw new Exception(ex.Message, ex); }
         }
@@ -983,8 +969,7 @@ namespace cplrevfrcst_
         {
             try
             {
-                string sDataItemValue = string.Empty;
-                return sDataItemValue;
+                return string.Empty;
             }
             catch (Exception ex) { FillMessageObject("cplrevfrcstent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message); throw new Exception(ex.Message, ex); }
         }
@@ -992,8 +977,7 @@ namespace cplrevfrcst_
         {
             try
             {
-                string sDataItemValue = string.Empty;
-                return sDataItemValue;
+                return string.Empty;
             }
             catch (Exception ex) { FillMessageObject("cplrevfrcstent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message); throw new Exception(ex.Message, ex); }
         }
@@ -1001,8 +985,7 @@ namespace cplrevfrcst_
         {
             try
             {
-                string sDataItemValue = string.Empty;
-                return sDataItemValue;
+                return string.Empty;
             }
             catch (Exception ex) { FillMessageObject("cplrevfrcstent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message); throw new Exception(ex.Message, ex); }
         }
@@ -1098,13 +1081,12 @@ namespace cplrevfrcst_
         {
             try
             {
-                IGlobalVariable oGlobalVariable = null;
                 switch (sVariable)
                 {
                     case "STATE":
                         break;
                 }
-                return oGlobalVariable;
+                return null;
             }
             catch (Exception ex) { FillMessageObject("cplrevfrcstent : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message); throw new Exception(ex.Message, ex); }
         }
@@ -1112,13 +1094,12 @@ namespace cplrevfrcst_
         {
             try
             {
-                IGlobalVariable oGlobalVariable = null;
                 switch (sVariable)
                 {
                     case "STATE":
                         break;
                 }
-                return oGlobalVariable;
+                return null;
             }
             catch (Exception ex) { FillMessageObject("cplrevfrcstent : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message); throw new Exception(ex.Message, ex); }
         }
@@ -1730,9 +1711,7 @@ namespace cplrevfrcst_
         {
             try
             {
-                string sTargetURL = string.Empty;
-
-                return sTargetURL;
+                return string.Empty;
             }
             catch (Exception ex) { FillMessageObject("cplrevfrcstent : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message); throw new Exception(ex.Message, ex); }
         }
@@ -1740,9 +1719,7 @@ namespace cplrevfrcst_
         {
             try
             {
-                string sTargetURL = string.Empty;
-
-                return sTargetURL;
+                return string.Empty;
             }
             catch (Exception ex) { FillMessageObject("cplrevfrcstent : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message); throw new Exception(ex.Message, ex); }
         }
@@ -1750,9 +1727,7 @@ namespace cplrevfrcst_
         {
             try
             {
-                string sTargetURL = string.Empty;
-
-                return sTargetURL;
+                return string.Empty;
             }
             catch (Exception exc) { FillMessageObject("cplrevfrcstent : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exc.Message); throw new Exception(exc.Message, exc); }
         }
