@@ -47,8 +47,7 @@ namespace cplrevfrcst_
         {
             try
             {
-                string strRetVal = "";
-                return strRetVal;
+                return "";
             }
             catch (Exception exx)
             {
@@ -134,8 +133,7 @@ namespace cplrevfrcst_
         {
             try
             {
-                long returnValue = 1;
-                return returnValue;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -231,8 +229,7 @@ namespace cplrevfrcst_
         {
             try
             {
-                string strRetVal = "";
-                return strRetVal;
+                return "";
             }
             catch (Exception exx)
             {
@@ -751,8 +748,7 @@ namespace cplrevfrcst_
         {
             try
             {
-                string strRetVal = "";
-                return strRetVal;
+                return "";
             }
             catch (Exception exx)
             {
@@ -768,8 +764,7 @@ namespace cplrevfrcst_
         {
             try
             {
-                string strRetVal = "";
-                return strRetVal;
+                return "";
             }
             catch (Exception exx)
             {
@@ -785,8 +780,7 @@ namespace cplrevfrcst_
         {
             try
             {
-                string strRetVal = "";
-                return strRetVal;
+                return "";
             }
             catch (Exception exx)
             {
@@ -802,8 +796,7 @@ namespace cplrevfrcst_
         {
             try
             {
-                string strRetVal = "";
-                return strRetVal;
+                return "";
             }
             catch (Exception exx)
             {
@@ -819,8 +812,7 @@ namespace cplrevfrcst_
         {
             try
             {
-                string strRetVal = "";
-                return strRetVal;
+                return "";
             }
             catch (Exception exx1)
             {
@@ -836,8 +828,7 @@ namespace cplrevfrcst_
         {
             try
             {
-                string strRetVal = "";
-                return strRetVal;
+                return "";
             }
             catch (Exception exx1)
             {
@@ -856,8 +847,7 @@ namespace cplrevfrcst_
         {
             try
             {
-                long returnValue = 1;
-                return returnValue;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -873,8 +863,7 @@ namespace cplrevfrcst_
         {
             try
             {
-                long returnValue = 1;
-                return returnValue;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -890,8 +879,7 @@ namespace cplrevfrcst_
         {
             try
             {
-                long returnValue = 1;
-                return returnValue;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -907,8 +895,7 @@ namespace cplrevfrcst_
         {
             try
             {
-                long returnValue = 1;
-                return returnValue;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -924,8 +911,7 @@ namespace cplrevfrcst_
         {
             try
             {
-                long returnValue = 1;
-                return returnValue;
+                return 1;
             }
             catch (Exception exx1)
             {
@@ -941,8 +927,7 @@ namespace cplrevfrcst_
         {
             try
             {
-                long returnValue = 1;
-                return returnValue;
+                return 1;
             }
             catch (Exception exx1)
             {
@@ -2042,8 +2027,7 @@ namespace cplrevfrcst_
         {
             try
             {
-                string strRetVal = "";
-                return strRetVal;
+                return "";
             }
             catch (Exception exx)
             {
@@ -2056,8 +2040,7 @@ namespace cplrevfrcst_
         {
             try
             {
-                string strRetVal = "";
-                return strRetVal;
+                return "";
             }
             catch (Exception exx)
             {
@@ -2070,8 +2053,7 @@ namespace cplrevfrcst_
         {
             try
             {
-                string strRetVal = "";
-                return strRetVal;
+                return "";
             }
             catch (Exception exx)
             {
