@@ -14,7 +14,7 @@ using Xunit;
 namespace cplrevfrcst_.Tests
 {
     /// <summary>
-    /// Each job of the screen's life, run on both hooks and called through the host's interfaces.
+    /// Each stage of the screen's life, run on both hooks and called through the host's interfaces.
     /// </summary>
     public class HookTests
     {
